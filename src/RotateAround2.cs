@@ -12,9 +12,9 @@ public class RotateAround2 : MonoBehaviour {
     }
 
     float distance;
-    float frames;
+    int frames;
 
-    float omezeni=1;
+    int omezeni=1;
     void LateUpdate () {
         
         
